@@ -8,7 +8,6 @@ public class HeroSelectControl : MonoBehaviour {
 		RefreshState();
 	}
 
-	// Gray while the hero stands in no slot.
 	public void RefreshState() {
 		UILabel label = gameObject.GetComponent<UILabel>();
 		label.text = _hero.name;

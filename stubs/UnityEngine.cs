@@ -60,7 +60,7 @@ namespace UnityEngine {
 			}
 		}
 
-		// A copy, so that children can be destroyed on the way.
+		// A copy, as children may be destroyed meanwhile.
 		public IEnumerator GetEnumerator() => _children.ToArray().GetEnumerator();
 	}
 
