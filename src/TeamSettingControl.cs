@@ -33,11 +33,11 @@ public class TeamSettingControl : MonoBehaviour
 
 	public void RefreshTeamInfo() {
 		// Only unlocked heroes placed in a slot (position 0 or above) count toward the totals.
-		float all_balance = 0;
+		float all_power = 0;
 		float all_magicfind = 0;
 		foreach (CharControl a in DataControl.Instance._heros) {
 			if(a._charState._unlocked && a._charState._position >= 0) {
-				all_balance += a._charAttribute.Gs;
+				all_power += a._charAttribute.Gs;
 				all_magicfind += a._charAttribute.Magic_find;
 			}
 		}
@@ -60,7 +60,7 @@ public class TeamSettingControl : MonoBehaviour
 		}
 
 		// "f0" rounds to a whole number for display only; the sums stay fractional.
-		_team_all_power.text = Localization.Get("ui_total_zhanli") + " " + all_balance.ToString ("f0");
+		_team_all_power.text = Localization.Get("ui_total_zhanli") + " " + all_power.ToString ("f0");
 		_team_all_lucky.text = Localization.Get("ui_total_luck") + " " + all_magicfind.ToString ("f0");
 	}
 
