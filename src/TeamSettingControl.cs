@@ -117,8 +117,8 @@ public class TeamSettingControl : MonoBehaviour
 
 	public void RefreshHeroList()
 	{
-		foreach (HeroSelectControl i in _hero_selects) {
-			i.RefreshState();
+		foreach (HeroSelectControl select in _hero_selects) {
+			select.RefreshState();
 		}
 
 		RefreshTeamInfo ();
@@ -126,8 +126,8 @@ public class TeamSettingControl : MonoBehaviour
 
 	public bool HasValidSlot() {
 		int ex = 0;
-		foreach (HeroSlotControl i in _slots) {
-			if(i.ExistHero())
+		foreach (HeroSlotControl slot in _slots) {
+			if(slot.ExistHero())
 				ex++;
 		}
 		// True while fewer than five slots hold a hero.
@@ -135,10 +135,10 @@ public class TeamSettingControl : MonoBehaviour
 	}
 
 	public void DropHero(CharControl hero) {
-		foreach (HeroSlotControl i in _slots) {
-			if(i.GetHero() == hero) {
+		foreach (HeroSlotControl slot in _slots) {
+			if(slot.GetHero() == hero) {
 				// Clicking an occupied slot is how a hero is removed from it.
-				i.OnClickHeroPos();
+				slot.OnClickHeroPos();
 				break;
 			}
 		}
